@@ -3,7 +3,7 @@ using System.Security.Permissions;
 
 namespace eggforall
 {
-    [BepInPlugin("norletro.eggforall", "Egg for all", "1.0")]
+    [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
     public class Plugin : BaseUnityPlugin
     {
 
